@@ -6,10 +6,9 @@ dotnet build src -v q -nologo || exit 1
 dll="$PWD/src/bin/Debug/net10.0/Price.dll"
 passed=0 failed=0
 
-# check NAME FOLDER EXPECTED: runs the program in FOLDER and compares the line it prints.
+# check NAME FOLDER EXPECTED: runs the program in FOLDER; it must exit 0 and print EXPECTED.
 check() {
-    got=$(cd "$2" && dotnet "$dll" </dev/null)
-    if [ "$got" = "$3" ]; then passed=$((passed + 1)); else failed=$((failed + 1)); echo "FAIL $1: got '$got', expected '$3'"; fi
+    if got=$(cd "$2" && dotnet "$dll" </dev/null) && [ "$got" = "$3" ]; then passed=$((passed + 1)); else failed=$((failed + 1)); echo "FAIL $1: got '$got', expected '$3'"; fi
 }
 
 # check_list NAME EXPECTED CONTENT: writes CONTENT to GoodD.txt in a new folder and checks it.
