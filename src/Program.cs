@@ -87,6 +87,8 @@ namespace Price
 
             // Считываем файл
             String tmp = file.ReadToEnd();
+            // Закрываем поток
+            file.Close();
 
             // Определяем слова для хранения в словаре
             string[] Good = tmp.Split(new char[] { '\r', '\n' });
