@@ -78,7 +78,7 @@ namespace Price
             Dictionary<char, ArrayList> dic = new Dictionary<char, ArrayList>();
 
             // Задаем маска виде кириллических букв
-            char[] exist = { 'а', 'б', 'в', 'г', 'д', 'ж', 'з', 'и', 'й', 'к', 
+            char[] mask = { 'а', 'б', 'в', 'г', 'д', 'ж', 'з', 'и', 'й', 'к', 
                              'л', 'м', 'н', 'о', 'п', 'р', 'с', 'т', 'у', 'ф',
                              'х', 'ц', 'ч', 'ш', 'щ', 'э', 'ю', 'я'};
 
@@ -98,7 +98,7 @@ namespace Price
 
 
             // Для всех букв в маске
-            for (int i = 0; i < exist.Length; i++)
+            for (int i = 0; i < mask.Length; i++)
             {
                 // Обходим все слова из справочника
                 for (int j = 0; j < Good.Length; j++)
@@ -110,7 +110,7 @@ namespace Price
                         String tmpStr = Good[j];
 
                         // Сравнения первой буквы слова-справочника и буквы по маске
-                        if (exist[i] == tmpStr[0])
+                        if (mask[i] == tmpStr[0])
                         {
                             // Если верно, то записываем слово в словарь
                             arr.Add(tmpStr);
@@ -119,7 +119,7 @@ namespace Price
                 }
                 // Every letter of the mask gets a key, even with an empty list, so Main can use
                 // ContainsKey to skip words whose first letter is not in the mask.
-                dic.Add(exist[i], arr);
+                dic.Add(mask[i], arr);
                 // The list just stored is now owned by the dictionary, so a fresh list is needed
                 // before the next letter.
                 arr = new ArrayList();
@@ -153,12 +153,12 @@ namespace Price
                 // Проверка всех слов
                 for (int j = 0; j < arr.Count; j++)
                 {
-                    string comporator = (string)arr[j];
+                    string word = (string)arr[j];
 
                     // Проверка длины слов
-                    if ((comporator.Length == (input.Length - 1)) ||
-                        (comporator.Length == (input.Length + 1)) ||
-                        (comporator.Length == input.Length))
+                    if ((word.Length == (input.Length - 1)) ||
+                        (word.Length == (input.Length + 1)) ||
+                        (word.Length == input.Length))
                     {
                         // Расчет цены перехода
                         price = Price(input, (string)arr[j], c_min, 1, 1, 1);
