@@ -48,7 +48,7 @@ namespace Price
                             // With equal first letters no other branch is tried, because dropping
                             // both letters at no cost is never worse than an insertion or deletion
                             // here.
-                            return C_min = Math.Min(C_min, Price(A.Substring(1), B.Substring(1), C_min, 1, 1, 1));
+                            return Math.Min(C_min, Price(A.Substring(1), B.Substring(1), C_min, 1, 1, 1));
                         }
                         else
                         {
@@ -59,7 +59,7 @@ namespace Price
                             // non-default costs apply only at the top level. C_min is only a cap
                             // on the result, not a bound that stops the search early, so the
                             // running time grows exponentially with word length.
-                            return C_min = Math.Min(C_min, z + Price(A.Substring(1), B.Substring(1), C_min, 1, 1, 1));
+                            return Math.Min(C_min, z + Price(A.Substring(1), B.Substring(1), C_min, 1, 1, 1));
                         }
                         
                     }
@@ -161,11 +161,11 @@ namespace Price
                         (word.Length == input.Length))
                     {
                         // Расчет цены перехода
-                        price = Price(input, (string)arr[j], c_min, 1, 1, 1);
+                        price = Price(input, word, c_min, 1, 1, 1);
                         // Если цена перехода равна 0, то слова одинаковы
                         if (price == 0)
                         {
-                            output = (string)arr[j];
+                            output = word;
                             // A price of 0 means the word is in the list, so the search stops
                             // there.
                             break;
@@ -176,7 +176,7 @@ namespace Price
                             if (price < c_min)
                             {
                                 c_min = price;
-                                output = (string)arr[j];
+                                output = word;
                             }
                         }
                     }
