@@ -107,13 +107,11 @@ namespace Price
                     // files, and indexing [0] on such an entry would throw.
                     if (Good[j] != "")
                     {
-                        String tmpStr = Good[j];
-
                         // Сравнения первой буквы слова-справочника и буквы по маске
-                        if (mask[i] == tmpStr[0])
+                        if (mask[i] == Good[j][0])
                         {
                             // Если верно, то записываем слово в словарь
-                            arr.Add(tmpStr);
+                            arr.Add(Good[j]);
                         }
                     }
                 }
